@@ -4,6 +4,7 @@ public partial class bord : MonoBehaviour {
 	
 	//カメラを指定する
 	Camera cam;
+	public int type;
 	
 	// Use this for initialization
 	void Start ()
