@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class bord : MonoBehaviour {
+public class bord : MonoBehaviour {
 	
 	//カメラを指定する
 	Camera cam;
